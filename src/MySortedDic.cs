@@ -19,9 +19,9 @@ namespace Quamerio
 
         static void Main(string[] args)
         {
-            // The default comparer keeps keys sorted, so the loop prints Ajax, CSS, JSON, XML in
+            // ReverceComparer keeps keys sorted in reverse, so the loop prints XML, JSON, CSS, Ajax in
             // that order.
-            SortedList<string, string> com = new SortedList<string,string>();
+            SortedList<string, string> com = new SortedList<string,string>(new ReverceComparer());
             
             //データの挿入
             com.Add("XML", "eXtensible Markup Language");
