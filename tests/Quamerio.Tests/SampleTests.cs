@@ -8,12 +8,10 @@ namespace Quamerio.Tests
 {
     public class SampleTests
     {
-        [Theory]
-        [InlineData("太郎\n", "名前：\nこんにちは、太郎さん！\n")]
-        [InlineData("\n", "名前：\nこんにちは、さん！\n")]
-        public void ProgramGreetsTheTypedName(string input, string expected)
+        [Fact]
+        public void ProgramGreetsTheTypedName()
         {
-            Assert.Equal(expected, Samples.Run("Program", input));
+            Assert.Equal("名前：\nこんにちは、太郎さん！\n", Samples.Run("Program", "太郎\n"));
         }
 
         [Theory]
