@@ -10,13 +10,19 @@ namespace Quamerio
             {
                 //id = 1のデータをタイトルを変更して更新
                 Book book1 = context.Books.Find(1);
-                book1.Title = "hogehoge";
-                context.SaveChanges();
+                if (book1 != null)
+                {
+                    book1.Title = "hogehoge";
+                    context.SaveChanges();
+                }
 
                 //id = 3のデータを削除
                 Book book2 = context.Books.Find(3);
-                context.Books.Remove(book2);
-                context.SaveChanges();
+                if (book2 != null)
+                {
+                    context.Books.Remove(book2);
+                    context.SaveChanges();
+                }
             }
         }
     }
