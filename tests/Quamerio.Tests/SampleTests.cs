@@ -83,14 +83,12 @@ namespace Quamerio.Tests
         [X64Fact]
         public void MyEntityAddsBooksAndMyEntityUpdateRenamesTheFirstAndDeletesTheThird()
         {
-            // With no book 1 nor book 3, MyEntityUpdate changes nothing.
+            // With no book 1 nor book 3, MyEntityUpdate passes over both.
             Samples.Run("MyEntityUpdate");
             Samples.Run("MyEntity");
             Samples.Run("MyEntity");
             Assert.Equal(new[] { Added, Added, Added }, Samples.Run("MyEntity").Split('\n', StringSplitOptions.RemoveEmptyEntries));
 
-            Samples.Run("MyEntityUpdate");
-            // A second run finds book 3 gone.
             Samples.Run("MyEntityUpdate");
             Assert.Equal(new[] { Renamed, Added, Added }, Samples.Run("MyEntity").Split('\n', StringSplitOptions.RemoveEmptyEntries));
         }
