@@ -8,17 +8,12 @@ namespace Quamerio
         static void Main(string[] args)
         {
             // Listの初期値を50で初期化
-            List<int> list;
-            {
-
-                // 50 is only the starting capacity. Count stays 0 until Add is called.
-                List<int> numbers = new List<int>(50);
-                numbers.Add(100);
-                numbers.Add(200);
-                numbers.Add(300);
-                numbers.Add(400);
-                list = numbers;
-            }
+            // 50 is only the starting capacity. Count stays 0 until Add is called.
+            List<int> list = new List<int>(50);
+            list.Add(100);
+            list.Add(200);
+            list.Add(300);
+            list.Add(400);
             // 要素の削除
             list.Remove(300);
 

@@ -30,14 +30,10 @@ namespace Quamerio
             }
 
             //もうひとつHashSetを作る
-            HashSet<string> set2;
-            {
-                HashSet<string> items = new HashSet<string>();
-                items.Add("PHP");
-                items.Add("ASP.NET");
-                items.Add("Spring");
-                set2 = items;
-            }
+            HashSet<string> set2 = new HashSet<string>();
+            set2.Add("PHP");
+            set2.Add("ASP.NET");
+            set2.Add("Spring");
 
 
             //Exceptを使うと、setからset2に含まれる「ASP.NET, Spring」を除いた
