@@ -1,17 +1,10 @@
 using System;
-using System.Diagnostics;
 
 namespace Quamerio
 {
     class Person
     {
-        /// <summary>
-        /// Hides the backing fields in the debugger, so only the properties are shown.
-        /// </summary>
-        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private string firstName = "花子";
-
-        [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private string lastName = "山田";
 
         //「public string FirstName {get; set; }」 としても書き換え可能
